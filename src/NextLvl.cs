@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class NextLvl : MonoBehaviour {
+    public int i;
+    public string Lvl = "lvl1";
+  
+
+    void OnTriggerEnter2D(Collider2D myTrigger)
+    {
+        if (myTrigger.gameObject.name == "MOTO")
+        {
+           
+                int I; 
+                I = PlayerPrefs.GetInt("DLvl");
+                Debug.Log("bilo :" + I);
+                // Saves only if higher, so replaying an earlier level never lowers progress; the
+                // scene loads either way.
+                if (i > I)
+                {
+                    Debug.Log("stalo :" + i);
+                    PlayerPrefs.SetInt("DLvl", i);
+                }
+                Application.LoadLevel(Lvl);
+            
+
+        }
+    }
+}
