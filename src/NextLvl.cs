@@ -10,12 +10,11 @@ public class NextLvl : MonoBehaviour {
         if (myTrigger.gameObject.name == "MOTO")
         {
            
-                int I; 
-                I = PlayerPrefs.GetInt("DLvl");
-                Debug.Log("bilo :" + I);
+                int savedLvl = PlayerPrefs.GetInt("DLvl");
+                Debug.Log("bilo :" + savedLvl);
                 // Saves only if higher, so replaying an earlier level never lowers progress; the
                 // scene loads either way.
-                if (i > I)
+                if (i > savedLvl)
                 {
                     Debug.Log("stalo :" + i);
                     PlayerPrefs.SetInt("DLvl", i);
