@@ -5,7 +5,6 @@ public class DZamok : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		{
-			PlayerPrefs.GetInt("DLvl");
 			// The lock is removed once saved progress reaches i, equality included.
 			if (i <= PlayerPrefs.GetInt("DLvl"))
 			{

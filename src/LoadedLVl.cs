@@ -3,7 +3,6 @@ public class LoadedLVl : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		PlayerPrefs.GetInt ("DLvl");
 		// Logs saved progress; it reads 0 if the key was never set.
 		Debug.Log (""+ PlayerPrefs.GetInt ("DLvl"));
 	}

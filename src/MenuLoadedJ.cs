@@ -4,7 +4,6 @@ using UnityEngine.UI;
 public class MenuLoadedJ : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
-		PlayerPrefs.GetInt("DLvl");
 		// A missing key reads as 0, so fresh installs start at level 1.
 		if (PlayerPrefs.GetInt("DLvl") == 0) {
 			PlayerPrefs.SetInt("DLvl", 1);
